@@ -1,5 +1,5 @@
 <%@ Page Title="Transfer" Language="C#" MasterPageFile="~/LMSTheme/LMSMaster/LMSMaster.master" AutoEventWireup="true"
-    EnableEventValidation="false" Inherits="TransferRefundSettgins" CodeFile="TransferRefundSettgins.aspx.cs" %>
+    EnableEventValidation="false" Inherits="TransferRefundSettgins" CodeBehind="TransferRefundSettgins.aspx.cs" %>
 
 <asp:Content ContentPlaceHolderID="cph_main" ID="Content2" runat="server">
     <asp:ScriptManager ID="ScriptManager1" runat="server">

@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/AngularMain.master" AutoEventWireup="true" CodeFile="transferrefundsettgins.aspx.cs" EnableEventValidation="false" Inherits="TransferRefundSettgins" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/AngularMain.master" AutoEventWireup="true" CodeBehind="transferrefundsettgins.aspx.cs" EnableEventValidation="false" Inherits="TransferRefundSettgins" %>
 
 <asp:Content ID="head" ContentPlaceHolderID="head" runat="Server">
     <style>
@@ -58,7 +58,7 @@
                 <td>
                     <fieldset id="Fieldset3" class="style3" style="box-shadow: 0px 0px 8px #999999;  width: 900px; position: relative; height: auto; border-radius: 10px; moz-border-radius: 15px; border-color: Black; align-content: center;">
                         <legend>
-                            <asp:CheckBox ID="inclAddAmt" runat="server" Text="Add Fees" AutoPostBack="True" OnCheckedChanged="inclAddAmt_Changed" />
+                            <asp:CheckBox ID="inclAddAmt" runat="server" Text="Add Fees" AutoPostBack="True" OnCheckedChanged="inclAddAmt_Checked" />
                         </legend>
                         <table>
                             <tr>

@@ -676,5 +676,223 @@ namespace ASP {
             @__ctrl.CompletionListItemCssClass = "panelbackground";
             return @__ctrl;
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.financemod_transferrefundsettgins_aspx.@__stringResource, 0);
+            this.@__BuildControlTree(this);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void @__BuildControlTree(financemod_transferrefundsettgins_aspx @__ctrl) {
+            @__ctrl.MasterPageFile = "~/FinanceMod/FinanceSubSiteMaster.master";
+            @__ctrl.EnableEventValidation = false;
+            this.AddContentTemplate("head", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent1)));
+            this.AddContentTemplate("cph_main", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent2)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.ScriptManager @__ctrl1 = this.@__BuildControlScriptManager1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <table>\r\n        <tr>\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl2 = this.@__BuildControlLabel13();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.DropDownList @__ctrl3 = this.@__BuildControlddlcollege();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.RadioButton @__ctrl4 = this.@__BuildControlrb_transfer();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.WebControls.RadioButton @__ctrl5 = this.@__BuildControlrb_discont();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            System.Web.UI.WebControls.RadioButton @__ctrl6 = this.@__BuildControlrb_refund();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            System.Web.UI.WebControls.RadioButton @__ctrl7 = this.@__BuildControlrb_Journal();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            System.Web.UI.WebControls.RadioButton @__ctrl8 = this.@__BuildControlrb_ProlongAbsent();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            System.Web.UI.WebControls.RadioButton @__ctrl9 = this.@__BuildControlrb_canceltranshostel();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n    </table>\r\n    <table>\r\n        <tr>\r\n            "));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl10 = this.@__BuildControlftype();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <td>"));
+            System.Web.UI.WebControls.CheckBox @__ctrl11 = this.@__BuildControlcbdisWithoutFees();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            "));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl12 = this.@__BuildControltdJournalType();
+            @__parser.AddParsedSubObject(@__ctrl12);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <td>"));
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl13 = this.@__BuildControlfldapplied();
+            @__parser.AddParsedSubObject(@__ctrl13);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl14 = this.@__BuildControlfldrefund();
+            @__parser.AddParsedSubObject(@__ctrl14);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl15 = this.@__BuildControlfldadm();
+            @__parser.AddParsedSubObject(@__ctrl15);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            "));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl16 = this.@__BuildControlrefundStudOrStaff();
+            @__parser.AddParsedSubObject(@__ctrl16);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        </tr>\r\n    </table>\r\n    <div>\r\n        <div>\r\n            "));
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl17 = this.@__BuildControldivTransfer();
+            @__parser.AddParsedSubObject(@__ctrl17);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.WebControls.LinkButton @__ctrl18 = this.@__BuildControllnkindivmap();
+            @__parser.AddParsedSubObject(@__ctrl18);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <table>\r\n        <tr>\r\n            <td>"));
+            System.Web.UI.WebControls.DropDownList @__ctrl19 = this.@__BuildControlrbl_rerollno();
+            @__parser.AddParsedSubObject(@__ctrl19);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            "));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl20 = this.@__BuildControlRerollno();
+            @__parser.AddParsedSubObject(@__ctrl20);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl21 = this.@__BuildControlLblReName();
+            @__parser.AddParsedSubObject(@__ctrl21);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.TextBox @__ctrl22 = this.@__BuildControltxt_rename();
+            @__parser.AddParsedSubObject(@__ctrl22);
+            AjaxControlToolkit.AutoCompleteExtender @__ctrl23 = this.@__BuildControlAutoCompleteExtender2();
+            @__parser.AddParsedSubObject(@__ctrl23);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td rowspan=\"4\">"));
+            System.Web.UI.WebControls.Image @__ctrl24 = this.@__BuildControlimage3();
+            @__parser.AddParsedSubObject(@__ctrl24);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl25 = this.@__BuildControllblcoll();
+            @__parser.AddParsedSubObject(@__ctrl25);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.TextBox @__ctrl26 = this.@__BuildControltxt_recolg();
+            @__parser.AddParsedSubObject(@__ctrl26);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl27 = this.@__BuildControlLblRebatch();
+            @__parser.AddParsedSubObject(@__ctrl27);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.TextBox @__ctrl28 = this.@__BuildControltxt_rebatch();
+            @__parser.AddParsedSubObject(@__ctrl28);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl29 = this.@__BuildControllbl_str4();
+            @__parser.AddParsedSubObject(@__ctrl29);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.TextBox @__ctrl30 = this.@__BuildControltxt_restrm();
+            @__parser.AddParsedSubObject(@__ctrl30);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl31 = this.@__BuildControllbldegre();
+            @__parser.AddParsedSubObject(@__ctrl31);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.TextBox @__ctrl32 = this.@__BuildControltxt_redegree();
+            @__parser.AddParsedSubObject(@__ctrl32);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl33 = this.@__BuildControllbldeptms();
+            @__parser.AddParsedSubObject(@__ctrl33);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.TextBox @__ctrl34 = this.@__BuildControltxt_redept();
+            @__parser.AddParsedSubObject(@__ctrl34);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl35 = this.@__BuildControllblsemests();
+            @__parser.AddParsedSubObject(@__ctrl35);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.TextBox @__ctrl36 = this.@__BuildControltxt_resem();
+            @__parser.AddParsedSubObject(@__ctrl36);
+            System.Web.UI.WebControls.Label @__ctrl37 = this.@__BuildControllblReSection();
+            @__parser.AddParsedSubObject(@__ctrl37);
+            System.Web.UI.WebControls.TextBox @__ctrl38 = this.@__BuildControltxt_resec();
+            @__parser.AddParsedSubObject(@__ctrl38);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl39 = this.@__BuildControlLblDate();
+            @__parser.AddParsedSubObject(@__ctrl39);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.UpdatePanel @__ctrl40 = this.@__BuildControlUpdatePanel1();
+            @__parser.AddParsedSubObject(@__ctrl40);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            "));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl41 = this.@__BuildControltransport();
+            @__parser.AddParsedSubObject(@__ctrl41);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        </tr>\r\n        <tr>\r\n            "));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl42 = this.@__BuildControlhostels();
+            @__parser.AddParsedSubObject(@__ctrl42);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        </tr>\r\n        <tr>\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl43 = this.@__BuildControlLblRefund_staffid();
+            @__parser.AddParsedSubObject(@__ctrl43);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.TextBox @__ctrl44 = this.@__BuildControltxtRefund_staffid();
+            @__parser.AddParsedSubObject(@__ctrl44);
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl45 = this.@__BuildControlFilteredTextBoxExtender2();
+            @__parser.AddParsedSubObject(@__ctrl45);
+            AjaxControlToolkit.AutoCompleteExtender @__ctrl46 = this.@__BuildControlAutoCompleteExtender6();
+            @__parser.AddParsedSubObject(@__ctrl46);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl47 = this.@__BuildControlLblRefund_staffName();
+            @__parser.AddParsedSubObject(@__ctrl47);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.TextBox @__ctrl48 = this.@__BuildControltxtRefund_staffName();
+            @__parser.AddParsedSubObject(@__ctrl48);
+            AjaxControlToolkit.AutoCompleteExtender @__ctrl49 = this.@__BuildControlAutoCompleteExtender7();
+            @__parser.AddParsedSubObject(@__ctrl49);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.Label @__ctrl50 = this.@__BuildControlLblRefund_staffCode();
+            @__parser.AddParsedSubObject(@__ctrl50);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td>"));
+            System.Web.UI.WebControls.TextBox @__ctrl51 = this.@__BuildControltxtRefund_staffDept();
+            @__parser.AddParsedSubObject(@__ctrl51);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            <td colspan=\"6\">"));
+            System.Web.UI.WebControls.Label @__ctrl52 = this.@__BuildControllbladvance();
+            @__parser.AddParsedSubObject(@__ctrl52);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(" "));
+            System.Web.UI.WebControls.DropDownList @__ctrl53 = this.@__BuildControlddl_AmtPerc();
+            @__parser.AddParsedSubObject(@__ctrl53);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(" "));
+            System.Web.UI.WebControls.TextBox @__ctrl54 = this.@__BuildControltxt_AmtPerc();
+            @__parser.AddParsedSubObject(@__ctrl54);
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl55 = this.@__BuildControlFilteredTextBoxExtender44();
+            @__parser.AddParsedSubObject(@__ctrl55);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(" "));
+            System.Web.UI.WebControls.CheckBox @__ctrl56 = this.@__BuildControlchk_refCommon();
+            @__parser.AddParsedSubObject(@__ctrl56);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n    </table>\r\n    <div>\r\n        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl57 = this.@__BuildControldiv5();
+            @__parser.AddParsedSubObject(@__ctrl57);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl58 = this.@__BuildControldivtblOne();
+            @__parser.AddParsedSubObject(@__ctrl58);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl59 = this.@__BuildControldiv4();
+            @__parser.AddParsedSubObject(@__ctrl59);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl60 = this.@__BuildControlgd5();
+            @__parser.AddParsedSubObject(@__ctrl60);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <div style=\"clear: both;\">"));
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl61 = this.@__BuildControlTable4();
+            @__parser.AddParsedSubObject(@__ctrl61);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</div>\r\n        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl62 = this.@__BuildControlstaffadd();
+            @__parser.AddParsedSubObject(@__ctrl62);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <div style=\"clear: both;\">"));
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl63 = this.@__BuildControlTable2();
+            @__parser.AddParsedSubObject(@__ctrl63);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</div>\r\n    </div>\r\n    <div style=\"clear: both;\">\r\n        "));
+            System.Web.UI.WebControls.TextBox @__ctrl64 = this.@__BuildControltxtnaration();
+            @__parser.AddParsedSubObject(@__ctrl64);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(" "));
+            System.Web.UI.WebControls.Button @__ctrl65 = this.@__BuildControlbtnadjust();
+            @__parser.AddParsedSubObject(@__ctrl65);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(" "));
+            System.Web.UI.WebControls.Button @__ctrl66 = this.@__BuildControlbtnsavePro();
+            @__parser.AddParsedSubObject(@__ctrl66);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    </div>\r\n    "));
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl67 = this.@__BuildControltbljournal();
+            @__parser.AddParsedSubObject(@__ctrl67);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public override int GetTypeHashCode() {
+            return 1270412532;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public override void ProcessRequest(System.Web.HttpContext context) {
+            base.ProcessRequest(context);
+        }
     }
 }

@@ -16,8 +16,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Xml.XPath;
     using AjaxControlToolkit;
-    using FarPoint.Web.Spread;
-    using FarPoint.Web.Spread.Model;
     
     
     public partial class financemod_transferrefundsettgins_aspx : TransferRefundSettgins, System.Web.IHttpHandler {

@@ -9,8 +9,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using AjaxControlToolkit;
-    using FarPoint.Web.Spread;
-    using FarPoint.Web.Spread.Model;
     using ListItem = System.Web.UI.WebControls.ListItem;
     
     

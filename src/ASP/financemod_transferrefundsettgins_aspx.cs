@@ -19,6 +19,493 @@ namespace ASP {
         /// handlers in the base page reach the same instance that is rendered.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControlLabel1() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Label1";
+            @__ctrl.Text = "College";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlclgapplied() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlclgapplied = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ddlclgapplied";
+            @__ctrl.CssClass = "textbox ddlheight3";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblrollno1() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblrollno1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblrollno1";
+            @__ctrl.Text = "Application No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_roll1() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_roll1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_roll1";
+            @__ctrl.CssClass = "txtheight2 txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender3() {
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender3";
+            @__ctrl.TargetControlID = "txt_roll1";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.ValidChars = "-";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.AutoCompleteExtender __BuildControlAutoCompleteExtender21() {
+            AjaxControlToolkit.AutoCompleteExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.AutoCompleteExtender();
+            this.AutoCompleteExtender21 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AutoCompleteExtender21";
+            @__ctrl.DelimiterCharacters = "";
+            @__ctrl.Enabled = true;
+            @__ctrl.ServiceMethod = "GetStudentName";
+            @__ctrl.MinimumPrefixLength = 0;
+            @__ctrl.CompletionInterval = 100;
+            @__ctrl.EnableCaching = false;
+            @__ctrl.CompletionSetCount = 10;
+            @__ctrl.ServicePath = "";
+            @__ctrl.TargetControlID = "txt_roll1";
+            @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
+            @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
+            @__ctrl.CompletionListItemCssClass = "panelbackground";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblclgss() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblclgss = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblclgss";
+            @__ctrl.Text = "College";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_colg1() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_colg1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_colg1";
+            @__ctrl.CssClass = "txtheight5 txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbltempsndclg() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbltempsndclg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbltempsndclg";
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_str3() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_str3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbl_str3";
+            @__ctrl.Text = "Stream";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_reg() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_reg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_reg";
+            @__ctrl.CssClass = "textbox txtheight4 textbox1";
+            @__ctrl.ReadOnly = true;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_name() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_name = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_name";
+            @__ctrl.CssClass = "textbox txtheight6 textbox1";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.TextChanged += new System.EventHandler(this.txt_roll_TextChanged);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.AutoCompleteExtender __BuildControlacext_name() {
+            AjaxControlToolkit.AutoCompleteExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.AutoCompleteExtender();
+            this.acext_name = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "acext_name";
+            @__ctrl.DelimiterCharacters = "";
+            @__ctrl.Enabled = true;
+            @__ctrl.ServiceMethod = "Getname";
+            @__ctrl.MinimumPrefixLength = 0;
+            @__ctrl.CompletionInterval = 100;
+            @__ctrl.EnableCaching = false;
+            @__ctrl.CompletionSetCount = 10;
+            @__ctrl.ServicePath = "";
+            @__ctrl.TargetControlID = "txt_name";
+            @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
+            @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
+            @__ctrl.CompletionListItemCssClass = "panelbackground";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlimage2() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.image2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "image2";
+            @__ctrl.ToolTip = "Student\'s Photo";
+            @__ctrl.ImageUrl = "";
+            @__ctrl.Attributes.Add("Style", "height: 130px; width: 100px;");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblclg() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblclg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblclg";
+            @__ctrl.Text = "College";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_colg() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_colg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_colg";
+            @__ctrl.CssClass = "txtheight5 txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbltempfstclg() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbltempfstclg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbltempfstclg";
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_str1() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_str1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbl_str1";
+            @__ctrl.Text = "Stream";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_strm() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_strm = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_strm";
+            @__ctrl.CssClass = "txtheight3 txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_batch() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_batch = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_batch";
+            @__ctrl.CssClass = "txtheight txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbldeg() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbldeg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbldeg";
+            @__ctrl.Text = "Degree";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_degree() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_degree = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_degree";
+            @__ctrl.CssClass = "txtheight txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbldept() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbldept = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbldept";
+            @__ctrl.Text = "Department";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_dept() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_dept = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_dept";
+            @__ctrl.CssClass = "txtheight5 txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbltempfstdeg() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbltempfstdeg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbltempfstdeg";
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblsem() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblsem = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblsem";
+            @__ctrl.Text = "Semester";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_sem() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_sem = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_sem";
+            @__ctrl.CssClass = "txtheight txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_sec() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_sec = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_sec";
+            @__ctrl.CssClass = "txtheight txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_seattype() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_seattype = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_seattype";
+            @__ctrl.CssClass = "txtheight txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_date() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_date = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_date";
+            @__ctrl.CssClass = "textbox txtheight textbox2";
+            @__ctrl.TemplateControl = this;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.CalendarExtender __BuildControlCalendarExtender1() {
+            AjaxControlToolkit.CalendarExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.CalendarExtender();
+            this.CalendarExtender1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CalendarExtender1";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.TargetControlID = "txt_date";
+            @__ctrl.CssClass = "cal_Theme1 ajax__calendar_active";
+            @__ctrl.Format = "dd/MM/yyyy";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlUpdp_dateContent(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                Date "));
+            System.Web.UI.WebControls.TextBox __ctrl1 = this.__BuildControltxt_date();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
+            AjaxControlToolkit.CalendarExtender __ctrl2 = this.__BuildControlCalendarExtender1();
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.UpdatePanel __BuildControlUpdp_date() {
+            System.Web.UI.UpdatePanel @__ctrl;
+            @__ctrl = new System.Web.UI.UpdatePanel();
+            this.Updp_date = @__ctrl;
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControlUpdp_dateContent));
+            @__ctrl.ID = "Updp_date";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddl_tocollege() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddl_tocollege = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ddl_tocollege";
+            @__ctrl.CssClass = "textbox ddlheight3";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddl_tocollege_SelectedIndexChanged);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddl_todegree() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddl_todegree = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ddl_todegree";
+            @__ctrl.CssClass = "textbox ddlheight3";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_tobatch() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_tobatch = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_tobatch";
+            @__ctrl.CssClass = "txtheight txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_tosem() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_tosem = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_tosem";
+            @__ctrl.CssClass = "txtheight txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_tosec() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_tosec = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_tosec";
+            @__ctrl.CssClass = "txtheight txtcaps";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControltodivnotAdmit() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("fieldset");
+            this.todivnotAdmit = @__ctrl;
+            @__ctrl.ID = "todivnotAdmit";
+            @__ctrl.Visible = false;
+            @__ctrl.Attributes.Add("style", "height: 315px; width: 250px;\r\n                                border: 1px solid #999999;");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <legend>To</legend>\r\n                                <table>\r\n                                    "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<tr>\r\n                                        <td>College</td>\r\n                                        <td>\r\n                                            "));
+            System.Web.UI.WebControls.DropDownList __ctrl0 = this.__BuildControlddl_tocollege();
+            @__parser.AddParsedSubObject(__ctrl0);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<tr>\r\n                                        <td>Degree</td>\r\n                                        <td>\r\n                                            "));
+            System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlddl_todegree();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<tr>\r\n                                        <td>Batch</td>\r\n                                        <td>\r\n                                            "));
+            System.Web.UI.WebControls.TextBox __ctrl2 = this.__BuildControltxt_tobatch();
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<tr>\r\n                                        <td>Semester</td>\r\n                                        <td>\r\n                                            "));
+            System.Web.UI.WebControls.TextBox __ctrl3 = this.__BuildControltxt_tosem();
+            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<tr>\r\n                                        <td>Section</td>\r\n                                        <td>\r\n                                            "));
+            System.Web.UI.WebControls.TextBox __ctrl4 = this.__BuildControltxt_tosec();
+            @__parser.AddParsedSubObject(__ctrl4);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</table>\r\n                            "));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_strm1() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();

@@ -5,6 +5,452 @@ namespace ASP {
     public partial class financemod_transferrefundsettgins_aspx : global::TransferRefundSettgins, System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control114() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_sno";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control114);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control114(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("Sno"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control113(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    <center>"));
+            global::System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control114();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                </center>"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control115(System.Web.UI.WebControls.TableItemStyle __ctrl) {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control112() {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control113), null);
+            __ctrl.HeaderText = "S.No";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            this.__BuildControl__control115(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControl__control118() {
+            System.Web.UI.WebControls.CheckBox __ctrl;
+            __ctrl = new System.Web.UI.WebControls.CheckBox();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "cbsel";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control119() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lblpaymode";
+            __ctrl.Visible = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control119);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control119(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("paymode"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control117(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    <center>"));
+            global::System.Web.UI.WebControls.CheckBox __ctrl1;
+            __ctrl1 = this.__BuildControl__control118();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    "));
+            global::System.Web.UI.WebControls.Label __ctrl2;
+            __ctrl2 = this.__BuildControl__control119();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                </center>"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control116() {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control117), null);
+            __ctrl.HeaderText = "Select";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control122() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_yearsem";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control122);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control122(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("YearSem"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control123() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_feecat";
+            __ctrl.Visible = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control123);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control123(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("FeeCategory"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control121(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    <center>"));
+            global::System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control122();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    "));
+            global::System.Web.UI.WebControls.Label __ctrl2;
+            __ctrl2 = this.__BuildControl__control123();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                </center>"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control120() {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control121), null);
+            __ctrl.HeaderText = "Year/Semester";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control126() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_hdr";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control126);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control126(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("Header"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control127() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_hdrid";
+            __ctrl.Visible = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control127);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control127(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("HeaderFk"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control125(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    "));
+            global::System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control126();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    "));
+            global::System.Web.UI.WebControls.Label __ctrl2;
+            __ctrl2 = this.__BuildControl__control127();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control124() {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control125), null);
+            __ctrl.HeaderText = "Header";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control130() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_lgr";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control130);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control130(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("Ledger"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control131() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_lgrid";
+            __ctrl.Visible = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control131);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control131(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("LedgerFk"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control129(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    "));
+            global::System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control130();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    "));
+            global::System.Web.UI.WebControls.Label __ctrl2;
+            __ctrl2 = this.__BuildControl__control131();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control128() {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control129), null);
+            __ctrl.HeaderText = "Ledger";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control134() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_feeamt";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control134);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control134(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("FeeAmt"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control133(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    "));
+            global::System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control134();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control135(System.Web.UI.WebControls.TableItemStyle __ctrl) {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control132() {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control133), null);
+            __ctrl.HeaderText = "Fee Amount";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            this.__BuildControl__control135(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control138() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_totamt";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control138);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control138(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("Total"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control137(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    "));
+            global::System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control138();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control139(System.Web.UI.WebControls.TableItemStyle __ctrl) {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control136() {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control137), null);
+            __ctrl.HeaderText = "Total Amount";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            this.__BuildControl__control139(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control142() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_Concess";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control142);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control142(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("Concession"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control141(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    "));
+            global::System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control142();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control143(System.Web.UI.WebControls.TableItemStyle __ctrl) {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control140() {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control141), null);
+            __ctrl.HeaderText = "Concession";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            this.__BuildControl__control143(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control146() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_paid";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control146);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control146(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("Paid"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control145(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
