@@ -33,8 +33,10 @@ insert into student (app_no, application_no, applicant_code, roll_no, reg_no, ad
     (11, 'APP011', 'AP11', 'R2001', 'REG2001', 'ADM2001', 'Anitha Joseph', 2, 202, 2024, 3, 'A', 'Merit', true, '2024-06-10'),
     (12, 'APP012', 'AP12', 'R1009', 'REG1009', 'ADM1009', 'Vijay Anand', 1, 102, 2025, 1, 'A', 'Merit', true, '2025-06-16'),
     (13, 'APP013', 'AP13', 'R1010', 'REG1010', 'ADM1010', 'Kavya Ram', 1, 102, 2025, 1, 'A', 'Merit', true, '2025-06-16'),
-    (14, 'APP014', 'AP14', 'R1011', 'REG1011', 'ADM1011', 'Mohan Das', 1, 101, 2025, 1, 'A', 'Merit', true, '2025-06-15');
-select setval('student_app_no_seq', 14);
+    (14, 'APP014', 'AP14', 'R1011', 'REG1011', 'ADM1011', 'Mohan Das', 1, 101, 2025, 1, 'A', 'Merit', true, '2025-06-15'),
+    (15, 'APP015', 'AP15', 'R1012', 'REG1012', 'ADM1012', 'Sita Raman', 1, 101, 2025, 1, 'A', 'Merit', true, '2025-06-15'),
+    (16, 'APP016', 'AP15', null, null, null, 'Sita Raman', 2, 201, 2025, 1, 'A', 'Merit', false, null);
+select setval('student_app_no_seq', 16);
 
 -- Fee rows of the students: (app_no, header, ledger, total, paid).
 insert into fee_allot (member_type, member_id, header_id, ledger_id, fee_category, fee_amount, concession, total_amount, paid_amount)
@@ -49,7 +51,7 @@ select 'Student', a::text, h, l, '1 Semester', t, 0, t, p from (values
     (9, 1, 1, 20000, 5000), (9, 1, 2, 2000, 0),
     (10, 1, 1, 18000, 5000),
     (11, 5, 7, 36000, 20000),
-    (12, 1, 1, 18000, 8000), (13, 1, 1, 18000, 8000), (14, 1, 1, 20000, 7000)
+    (12, 1, 1, 18000, 8000), (13, 1, 1, 18000, 8000), (14, 1, 1, 20000, 7000), (15, 1, 1, 20000, 10000)
 ) v(a, h, l, t, p);
 
 -- Receipts behind the paid amounts; some before the admission date.
@@ -61,7 +63,8 @@ select 'RC' || lpad(row_number() over ()::text, 4, '0'), d::date, 'Student', a::
     (7, 1, 1, 4000, '2025-05-25'), (7, 1, 1, 8000, '2025-07-05'), (7, 1, 2, 2000, '2025-07-05'),
     (8, 1, 1, 18000, '2025-07-06'), (8, 2, 3, 4000, '2025-07-06'), (8, 3, 4, 6000, '2025-07-06'),
     (9, 1, 1, 5000, '2025-07-07'), (10, 1, 1, 5000, '2025-05-30'), (11, 5, 7, 20000, '2024-07-01'),
-    (12, 1, 1, 8000, '2025-07-08'), (13, 1, 1, 8000, '2025-07-08'), (14, 1, 1, 7000, '2025-07-08')
+    (12, 1, 1, 8000, '2025-07-08'), (13, 1, 1, 8000, '2025-07-08'), (14, 1, 1, 7000, '2025-07-08'),
+    (15, 1, 1, 10000, '2025-07-08')
 ) v(a, h, l, amt, d);
 
 -- Money held without a ledger: advance, excess and scholarship.

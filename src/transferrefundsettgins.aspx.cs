@@ -188,7 +188,7 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
             txt_date.Text = Today;
             Show(false, RefundStudentControls);
             Show(false, StaffControls);
-            Show(false, txtnaration, btnsavePro);
+            Show(false, txt_AmtPerc, txtnaration, btnsavePro);
         }
         if (cblbatch != null)
         {
@@ -521,7 +521,7 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
     private void HideModes()
     {
         Show(false, ftype, tdJournalType, fldapplied, fldrefund, fldadm, refundStudOrStaff, cbdisWithoutFees, divTransfer, todivAdmit,
-            todivnotAdmit, lnkindivmap, transport, hostels, tbljournal, btnadjust, lbladvance, chk_refCommon, ddl_AmtPerc, txtnaration, btnsavePro);
+            todivnotAdmit, lnkindivmap, transport, hostels, tbljournal, btnadjust, lbladvance, chk_refCommon, ddl_AmtPerc, txt_AmtPerc, txtnaration, btnsavePro);
         Show(false, RefundStudentControls);
         Show(false, StaffControls);
         ClearPerson();
@@ -1106,7 +1106,7 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
 
     protected void chk_refCommon_OnCheckedChanged(object sender, EventArgs e)
     {
-        ddl_AmtPerc.Visible = chk_refCommon.Checked;
+        ddl_AmtPerc.Visible = txt_AmtPerc.Visible = chk_refCommon.Checked;
         txt_AmtPerc.Text = "";
     }
 
