@@ -35,8 +35,13 @@ insert into student (app_no, application_no, applicant_code, roll_no, reg_no, ad
     (13, 'APP013', 'AP13', 'R1010', 'REG1010', 'ADM1010', 'Kavya Ram', 1, 102, 2025, 1, 'A', 'Merit', true, '2025-06-16'),
     (14, 'APP014', 'AP14', 'R1011', 'REG1011', 'ADM1011', 'Mohan Das', 1, 101, 2025, 1, 'A', 'Merit', true, '2025-06-15'),
     (15, 'APP015', 'AP15', 'R1012', 'REG1012', 'ADM1012', 'Sita Raman', 1, 101, 2025, 1, 'A', 'Merit', true, '2025-06-15'),
-    (16, 'APP016', 'AP15', null, null, null, 'Sita Raman', 2, 201, 2025, 1, 'A', 'Merit', false, null);
-select setval('student_app_no_seq', 16);
+    (16, 'APP016', 'AP15', null, null, null, 'Sita Raman', 2, 201, 2025, 1, 'A', 'Merit', false, null),
+    (17, 'APP017', 'AP17', 'R1013', 'REG1013', 'ADM1013', 'Nila Varma', 1, 101, 2025, 1, 'B', 'Merit', true, '2025-06-15'),
+    (18, 'APP018', 'AP18', 'R1014', 'REG1014', 'ADM1014', 'Arjun Mehta', 1, 101, 2025, 1, 'B', 'Merit', true, '2025-06-15'),
+    (19, 'APP019', 'AP19', 'R1015', 'REG1015', 'ADM1015', 'Bala Murugan', 1, 102, 2025, 1, 'B', 'Merit', true, '2025-06-16'),
+    (20, 'APP020', 'AP20', 'R1016', 'REG1016', 'ADM1016', 'Deepa Iyer', 1, 102, 2025, 1, 'B', 'Merit', true, '2025-06-16'),
+    (21, 'APP021', 'AP21', 'R1017', 'REG1017', 'ADM1017', 'Hari Prasad', 1, 102, 2025, 1, 'B', 'Merit', true, '2025-06-16');
+select setval('student_app_no_seq', 21);
 
 -- Fee rows of the students: (app_no, header, ledger, total, paid).
 insert into fee_allot (member_type, member_id, header_id, ledger_id, fee_category, fee_amount, concession, total_amount, paid_amount)
@@ -51,7 +56,9 @@ select 'Student', a::text, h, l, '1 Semester', t, 0, t, p from (values
     (9, 1, 1, 20000, 5000), (9, 1, 2, 2000, 0),
     (10, 1, 1, 18000, 5000),
     (11, 5, 7, 36000, 20000),
-    (12, 1, 1, 18000, 8000), (13, 1, 1, 18000, 8000), (14, 1, 1, 20000, 7000), (15, 1, 1, 20000, 10000)
+    (12, 1, 1, 18000, 8000), (13, 1, 1, 18000, 8000), (14, 1, 1, 20000, 7000), (15, 1, 1, 20000, 10000),
+    (17, 1, 1, 20000, 6000), (17, 1, 2, 2000, 2000), (18, 1, 1, 20000, 5000), (18, 1, 2, 2000, 0),
+    (19, 1, 1, 18000, 9000), (20, 1, 1, 18000, 9000), (21, 1, 1, 18000, 9000), (21, 2, 3, 6000, 2000)
 ) v(a, h, l, t, p);
 
 -- Receipts behind the paid amounts; some before the admission date.
@@ -64,7 +71,9 @@ select 'RC' || lpad(row_number() over ()::text, 4, '0'), d::date, 'Student', a::
     (8, 1, 1, 18000, '2025-07-06'), (8, 2, 3, 4000, '2025-07-06'), (8, 3, 4, 6000, '2025-07-06'),
     (9, 1, 1, 5000, '2025-07-07'), (10, 1, 1, 5000, '2025-05-30'), (11, 5, 7, 20000, '2024-07-01'),
     (12, 1, 1, 8000, '2025-07-08'), (13, 1, 1, 8000, '2025-07-08'), (14, 1, 1, 7000, '2025-07-08'),
-    (15, 1, 1, 10000, '2025-07-08')
+    (15, 1, 1, 10000, '2025-07-08'), (17, 1, 1, 6000, '2025-07-08'), (17, 1, 2, 2000, '2025-07-08'),
+    (18, 1, 1, 5000, '2025-07-08'), (19, 1, 1, 9000, '2025-07-09'), (20, 1, 1, 9000, '2025-07-09'),
+    (21, 1, 1, 9000, '2025-07-09'), (21, 2, 3, 2000, '2025-07-09')
 ) v(a, h, l, amt, d);
 
 -- Money held without a ledger: advance, excess and scholarship.
@@ -72,9 +81,10 @@ insert into fee_transaction (trans_code, trans_date, member_type, member_id, deb
     ('AD0001', '2025-07-07', 'Student', '9', 3000, 'Cash', 'Advance paid', 'Advance'),
     ('EX0001', '2025-07-07', 'Student', '9', 1000, 'Cash', 'Excess paid', 'Excess'),
     ('SC0001', '2025-08-01', 'Student', '9', 2000, 'Transfer', 'Merit scholarship', 'Scholarship'),
-    ('AD0002', '2025-07-06', 'Student', '7', 1500, 'Cash', 'Advance paid', 'Advance');
+    ('AD0002', '2025-07-06', 'Student', '7', 1500, 'Cash', 'Advance paid', 'Advance'),
+    ('SC0002', '2025-08-01', 'Student', '18', 2000, 'Transfer', 'Merit scholarship', 'Scholarship');
 
-insert into transport_allot values (8, 'RT-05', 'TN-38-1234', 'Gandhipuram', 3, false);
+insert into transport_allot values (8, 'RT-05', 'TN-38-1234', 'Gandhipuram', 3, false), (21, 'RT-02', 'TN-38-5678', 'Peelamedu', 3, false);
 insert into hostel_allot values (8, 'Boys Hostel', 'Block A', 'A-101', 4, false);
 
 insert into staff values
