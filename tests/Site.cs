@@ -128,15 +128,10 @@ public sealed class Page
     }
 
     /// <summary>Ticks a check box or chooses a radio button.</summary>
-    public Page Check(string id, bool on = true)
+    public Page Check(string id)
     {
-        string tag = Tag(id).Value, name = Attr(tag, "name");
-        if (Attr(tag, "type") == "radio")
-            Fields[name] = Attr(tag, "value");
-        else if (on)
-            Fields[name] = "on";
-        else
-            Fields.Remove(name);
+        string tag = Tag(id).Value;
+        Fields[Attr(tag, "name")] = Attr(tag, "value") ?? "on";
         return this;
     }
 
