@@ -1542,7 +1542,7 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
             case "Discontinue":
             case "Cancel": Show(true, divrcptSngle); break;
             case "Refund": Show(true, fldrefund, fldadm, div_refund, tblrefund); rdb_refundstud_checkedchange(sender, e); break;
-            case "Journal": Show(true, tdJournalType, divindi, lnkvendorjournalmaptable); break;
+            case "Journal": Show(true, tdJournalType, divindi, lnkvendorjournalmaptable, rcptSngleOthers); break;
             case "ProlongAbsent": Show(true, fldapplied, divrcptSngle); break;
         }
     }
@@ -1581,13 +1581,13 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
 
     protected void rblStaff_CheckedChanged(object sender, EventArgs e)
     {
-        divstaffrefund.Visible = true;
+        Show(true, divstaffrefund, div_rcptSngleStaff);
         divrcptSngle.Visible = false;
     }
 
     protected void rblStudent_CheckedChanged(object sender, EventArgs e)
     {
-        divstaffrefund.Visible = false;
+        Show(false, divstaffrefund, div_rcptSngleStaff);
         divrcptSngle.Visible = true;
     }
 

@@ -72,22 +72,27 @@ public sealed class Page
     {
         Path = path;
         Html = html;
-        foreach (Match input in Regex.Matches(html, "<input[^>]*>"))
+        // In document order, as a browser posts them (the page raises change events in that order).
+        foreach (Match field in Regex.Matches(html, "<input[^>]*>|(<select[^>]*>)(.*?)</select>|(<textarea[^>]*>)(.*?)</textarea>", RegexOptions.Singleline))
         {
-            string type = Attr(input.Value, "type"), name = Attr(input.Value, "name");
-            if (name == null || type == "submit" || type == "button" || type == "image"
-                || ((type == "checkbox" || type == "radio") && !input.Value.Contains("checked")))
+            if (field.Groups[1].Success)
+            {
+                MatchCollection options = Regex.Matches(field.Groups[2].Value, "<option[^>]*>");
+                Match chosen = options.Cast<Match>().FirstOrDefault(o => o.Value.Contains("selected")) ?? options.Cast<Match>().FirstOrDefault();
+                Fields[Attr(field.Groups[1].Value, "name")] = chosen == null ? "" : Attr(chosen.Value, "value");
                 continue;
-            Fields[name] = Attr(input.Value, "value") ?? (type == "checkbox" ? "on" : "");
+            }
+            if (field.Groups[3].Success)
+            {
+                Fields[Attr(field.Groups[3].Value, "name")] = WebUtility.HtmlDecode(field.Groups[4].Value);
+                continue;
+            }
+            string type = Attr(field.Value, "type"), name = Attr(field.Value, "name");
+            if (name == null || type == "submit" || type == "button" || type == "image"
+                || ((type == "checkbox" || type == "radio") && !field.Value.Contains("checked")))
+                continue;
+            Fields[name] = Attr(field.Value, "value") ?? (type == "checkbox" ? "on" : "");
         }
-        foreach (Match select in Regex.Matches(html, "(<select[^>]*>)(.*?)</select>", RegexOptions.Singleline))
-        {
-            MatchCollection options = Regex.Matches(select.Groups[2].Value, "<option[^>]*>");
-            Match chosen = options.Cast<Match>().FirstOrDefault(o => o.Value.Contains("selected")) ?? options.Cast<Match>().FirstOrDefault();
-            Fields[Attr(select.Groups[1].Value, "name")] = chosen == null ? "" : Attr(chosen.Value, "value");
-        }
-        foreach (Match area in Regex.Matches(html, "(<textarea[^>]*>)(.*?)</textarea>", RegexOptions.Singleline))
-            Fields[Attr(area.Groups[1].Value, "name")] = WebUtility.HtmlDecode(area.Groups[2].Value);
     }
 
     public static string Attr(string tag, string name)
