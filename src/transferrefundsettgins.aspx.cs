@@ -188,7 +188,7 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
             txt_date.Text = Today;
             Show(false, RefundStudentControls);
             Show(false, StaffControls);
-            Show(false, txt_AmtPerc, txtnaration, btnsavePro);
+            Show(false, txt_AmtPerc, txtnaration, btnsavePro, gd5, VendorGridContainer);
         }
         if (cblbatch != null)
         {
@@ -203,14 +203,14 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
             FillColleges(ddlcollege);
             ddlrefundstatus.Items.Add("Enrolled");
             ddlrefundstatus.Items.Add("Not Enrolled");
-            foreach (ListItem kind in ddlJournalKindItems())
+            foreach (ListItem kind in JournalKindItems())
                 ddlmaster.Items.Add(kind);
             txt_appdate.Text = Today;
         }
     }
 
     /// <summary>The four journal kinds of A's ddlJournalType, for C's ddlmaster.</summary>
-    private static IEnumerable<ListItem> ddlJournalKindItems()
+    private static IEnumerable<ListItem> JournalKindItems()
     {
         yield return new ListItem("Advanc/Transfer Amount");
         yield return new ListItem("Already Paid Amount");
@@ -521,7 +521,8 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
     private void HideModes()
     {
         Show(false, ftype, tdJournalType, fldapplied, fldrefund, fldadm, refundStudOrStaff, cbdisWithoutFees, divTransfer, todivAdmit,
-            todivnotAdmit, lnkindivmap, transport, hostels, tbljournal, btnadjust, lbladvance, chk_refCommon, ddl_AmtPerc, txt_AmtPerc, txtnaration, btnsavePro);
+            todivnotAdmit, lnkindivmap, transport, hostels, tbljournal, btnadjust, lbladvance, chk_refCommon, ddl_AmtPerc, txt_AmtPerc, txtnaration, btnsavePro,
+            gd5, VendorGridContainer);
         Show(false, RefundStudentControls);
         Show(false, StaffControls);
         ClearPerson();
@@ -830,7 +831,7 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
         Label18.Text = Sum(rows, "Total").ToString("0.00", Invariant);
         Label19.Text = Sum(rows, "Paid").ToString("0.00", Invariant);
         Label20.Text = Sum(rows, "Balance").ToString("0.00", Invariant);
-        Table4.Visible = true;
+        Table4.Visible = gd5.Visible = true;
     }
 
     protected void gridView5_OnRowDataBound(object sender, GridViewRowEventArgs e)
@@ -1458,7 +1459,7 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
         Label15.Text = Money(totals["total"]);
         Label16.Text = Money(totals["paid"]);
         Label17.Text = Money(Convert.ToDecimal(totals["total"]) - Convert.ToDecimal(totals["paid"]));
-        Table3.Visible = grid.Rows.Count > 0;
+        Table3.Visible = VendorGridContainer.Visible = grid.Rows.Count > 0;
     }
 
     /// <summary>UPDATE of othervendor: saves the edited payee details and each transaction's narration.</summary>

@@ -74,6 +74,7 @@ public class RefundTests
         Page page = site.Get(Site.A);
         page = site.PostBack(page.Check("rb_refund"), "rb_refund");
         page = site.PostBack(page.Check("rbl_rollnoNewForRefund_1"), "rbl_rollnoNewForRefund_1");
+        Assert.Equal("Select a staff member first", site.Click(page, "btnsavePro").Alert);
         page = site.PostBack(page.Set("txtRefund_staffid", "S002"), "txtRefund_staffid");
         Assert.Equal("Accounts", page.Value("txtRefund_staffDept"));
         page = site.PostBack(page.Set("gridView1_ctl02_ddl_headername", "4"), "gridView1_ctl02_ddl_headername");
