@@ -47,7 +47,9 @@ public class RefundTests
     [Fact]
     public void RefundWithoutCommonRefundsAllTheRowHasPaid()
     {
-        Page page = LookUp("rb_refund", "R1009").Check("gridView4_ctl02_cbsel");
+        Page page = site.Get(Site.A);
+        page = site.PostBack(page.Check("rb_refund"), "rb_refund");
+        page = site.PostBack(page.Set("ddladmis", "2").Set("txt_rename", "Vijay Anand-R1009"), "txt_rename").Check("gridView4_ctl02_cbsel");
         Assert.Equal("Refunded 8000.00", site.Click(page, "savebutton").Alert);
         Assert.Equal("0.00", Db.Scalar("select paid_amount from fee_allot where member_id = '12'"));
     }
@@ -77,6 +79,7 @@ public class RefundTests
         Assert.Equal("Select a staff member first", site.Click(page, "btnsavePro").Alert);
         page = site.PostBack(page.Set("txtRefund_staffid", "S002"), "txtRefund_staffid");
         Assert.Equal("Accounts", page.Value("txtRefund_staffDept"));
+        Assert.Contains("Jaya Lakshmi-S002", site.Suggest(Site.A, "GetStaffName", "Ja"));
         page = site.PostBack(page.Set("gridView1_ctl02_ddl_headername", "4"), "gridView1_ctl02_ddl_headername");
         Assert.Equal(new[] { "Select", "Staff Welfare", "Purchase" }, page.Options("gridView1_ctl02_ddl_ledgername"));
         page = site.Click(page.Set("gridView1_ctl02_ddl_ledgername", "5").Set("gridView1_ctl02_txtAmt", "1200"), "btnAddRow");

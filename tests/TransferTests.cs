@@ -65,9 +65,14 @@ public class TransferTests
     }
 
     [Fact]
-    public void ProlongAbsenceMarksTheStudent()
+    public void ProlongAbsenceMarksTheStudentFoundByName()
     {
-        Page page = site.Click(LookUp("rb_ProlongAbsent", "R1005"), "btnsavePro");
+        Assert.Contains("Karthik Siva-R1005", site.Suggest(Site.A, "Getname", "Kar"));
+        Page page = site.Get(Site.A);
+        page = site.PostBack(page.Check("rb_ProlongAbsent"), "rb_ProlongAbsent");
+        page = site.PostBack(page.Set("txt_name", "Karthik Siva-R1005"), "txt_name");
+        Assert.Equal("R1005", page.Value("txt_roll"));
+        page = site.Click(page, "btnsavePro");
         Assert.Equal("Marked prolong absent: R1005", page.Alert);
         Assert.Equal("ProlongAbsent", Db.Scalar("select status from student where app_no = 6"));
     }
