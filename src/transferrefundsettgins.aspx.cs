@@ -401,11 +401,11 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
     }
 
     private static void Transaction(DataAccess db, string code, DateTime date, string memberType, string memberId, object header, object ledger,
-        string category, decimal debit, decimal credit, string narration, string type)
+        string category, decimal debit, decimal credit, string narration, string type, string payMode = "Journal")
     {
         db.Execute("insert into fee_transaction (trans_code, trans_date, member_type, member_id, header_id, ledger_id, fee_category, debit, credit,"
-            + " pay_mode, narration, trans_type) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, 'Journal', @p9, @p10)",
-            code, date, memberType, memberId, header, ledger, category, debit, credit, narration, type);
+            + " pay_mode, narration, trans_type) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11)",
+            code, date, memberType, memberId, header, ledger, category, debit, credit, payMode, narration, type);
     }
 
     /// <summary>The next roll number not taken: the highest of the degree and batch counted up, or batch + degree + 001.</summary>
@@ -456,7 +456,7 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
     private sealed class RefundLine
     {
         public int Header, Ledger;
-        public string Category, Narration;
+        public string Category, Narration, PayMode;
         public decimal Amount;
     }
 
@@ -465,7 +465,8 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
     {
         foreach (RefundLine line in lines)
         {
-            Transaction(db, NextCode(db, "RF"), date, "Student", appNo.ToString(Invariant), line.Header, line.Ledger, line.Category, 0, line.Amount, line.Narration, "Refund");
+            Transaction(db, NextCode(db, "RF"), date, "Student", appNo.ToString(Invariant), line.Header, line.Ledger, line.Category, 0, line.Amount, line.Narration, "Refund",
+                line.PayMode);
             db.Execute("update fee_allot set paid_amount = paid_amount - @p0 where member_type = 'Student' and member_id = @p1 and ledger_id = @p2 and fee_category = @p3",
                 line.Amount, appNo.ToString(Invariant), line.Ledger, line.Category);
         }
@@ -488,7 +489,8 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
             Ledger = int.Parse(Convert.ToString(row["LedgerFk"], Invariant)),
             Category = Convert.ToString(row["FeeCategory"], Invariant),
             Amount = Amount(Convert.ToString(row["Paid"], Invariant)),
-            Narration = "Refund"
+            Narration = "Refund",
+            PayMode = Convert.ToString(row["paymode"], Invariant)
         }).ToList();
         using (var db = new DataAccess(true))
         {
@@ -1167,7 +1169,8 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
                     Ledger = int.Parse(((Label)row.FindControl("lbl_lgrid")).Text),
                     Category = ((Label)row.FindControl("lbl_feecat")).Text,
                     Amount = amount,
-                    Narration = ((TextBox)row.FindControl("txt_Narration")).Text.Trim()
+                    Narration = ((TextBox)row.FindControl("txt_Narration")).Text.Trim(),
+                    PayMode = ((Label)row.FindControl("lblpaymode")).Text
                 });
         }
         if (lines.Count == 0 && !cancel)

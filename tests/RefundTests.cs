@@ -33,7 +33,7 @@ public class RefundTests
         page = Common(page.Check("gridView4_ctl02_cbsel"), "Amount", "3000");
         Assert.Equal("Refunded 3000.00", site.Click(page.Set("gridView4_ctl02_txt_Narration", "Course left"), "savebutton").Alert);
         Assert.Equal("9000.00", Db.Scalar("select paid_amount from fee_allot where member_id = '7' and ledger_id = 1"));
-        Assert.Equal("3000.00|Course left", Db.Scalar("select credit || '|' || narration from fee_transaction where member_id = '7' and trans_type = 'Refund'"));
+        Assert.Equal("3000.00|Course left|Cash", Db.Scalar("select credit || '|' || narration || '|' || pay_mode from fee_transaction where member_id = '7' and trans_type = 'Refund'"));
     }
 
     [Fact]
