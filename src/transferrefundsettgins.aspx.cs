@@ -176,9 +176,10 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
     {
         if (IsPostBack)
             return;
+        if (ddlcollege != null)
+            FillColleges(ddlcollege);
         if (gridView4 != null)
         {
-            FillColleges(ddlcollege);
             foreach (string key in StudentKeys)
             {
                 rbl_rollno.Items.Add(key);
@@ -186,9 +187,7 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
             }
             txt_rdate.Text = Today;
             txt_date.Text = Today;
-            Show(false, RefundStudentControls);
-            Show(false, StaffControls);
-            Show(false, txt_AmtPerc, txtnaration, btnsavePro, gd5, VendorGridContainer);
+            HideModes();
         }
         if (cblbatch != null)
         {
@@ -200,7 +199,6 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
         }
         if (imgAlert != null)
         {
-            FillColleges(ddlcollege);
             ddlrefundstatus.Items.Add("Enrolled");
             ddlrefundstatus.Items.Add("Not Enrolled");
             foreach (ListItem kind in JournalKindItems())
@@ -548,7 +546,6 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
             grid.DataSource = null;
             grid.DataBind();
         }
-        ViewState["StaffRows"] = null;
         Show(false, Table1, Table2, Table3, Table4, td1, lnkindivmap, btnadjust, transport, hostels);
     }
 
