@@ -15,9 +15,13 @@ build() {
     dotnet build src/TransferRefundSettgins.csproj -nologo -v q
 }
 
-database() {
+cluster() {
     pg_ctlcluster 15 main start 2>/dev/null || true
     for _ in $(seq 30); do pg_isready -q -h 127.0.0.1 && break; sleep 1; done
+}
+
+database() {
+    cluster
     su postgres -c "psql -tAc \"select 1 from pg_roles where rolname = 'erp'\"" | grep -q 1 \
         || su postgres -c "psql -qc \"create role erp login password 'erp'\""
     if ! su postgres -c "psql -tAc \"select 1 from pg_database where datname = '$DB'\"" | grep -q 1; then
@@ -72,7 +76,8 @@ stop() {
 
 test() {
     stop
-    su postgres -c "dropdb --if-exists $DB" 2>/dev/null || true
+    cluster
+    su postgres -c "dropdb --if-exists --force $DB"
     start
     trap stop EXIT
     SITE_URL="http://127.0.0.1:$PORT" dotnet test tests/Tests.csproj -nologo
