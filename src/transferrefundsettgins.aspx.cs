@@ -1182,8 +1182,7 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
                 CancelAllocations(db, AppNo);
             db.Commit();
         }
-        Alert(cancel ? "Transport and hostel cancelled, refunded " + lines.Sum(line => line.Amount).ToString("0.00", Invariant)
-            : "Refunded " + lines.Sum(line => line.Amount).ToString("0.00", Invariant));
+        Alert((cancel ? "Transport and hostel cancelled, refunded " : "Refunded ") + lines.Sum(line => line.Amount).ToString("0.00", Invariant));
         if (cancel)
         {
             string key = txt_rerollno.Text;
@@ -1310,7 +1309,8 @@ public partial class TransferRefundSettgins : System.Web.UI.Page
             db.Commit();
         }
         Alert((refund ? "Refund" : "Journal") + " saved for " + staff + ": " + Sum(rows, "Amount").ToString("0.00", Invariant));
-        BindStaffRows(GridTable("Sno", "HeaderFk", "LedgerFk", "Amount"));
+        rows.Clear();
+        BindStaffRows(rows);
         txtnaration.Text = "";
     }
 
