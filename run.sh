@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # The finance transfer / refund page: ./run.sh start | stop | test
-# start: build, start PostgreSQL, create the database from db/ if it is missing, serve src/ on 127.0.0.1.
+# start: stop a site started before, build, start PostgreSQL, create the database from db/ if it is missing, serve src/ on 127.0.0.1.
 # test: the same on a fresh database (the erp database is dropped first), then the tests, then stop.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -31,6 +31,7 @@ database() {
 }
 
 start() {
+    stop
     build
     database
     mkdir -p "$RUN"
