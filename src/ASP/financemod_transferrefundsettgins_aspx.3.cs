@@ -88,9 +88,8 @@ namespace ASP
             // The flags are ORed, so any allowed class lets a keystroke through. ValidChars only
             // takes effect because Custom is included.
             filter.FilterType = FilterTypes.Custom | FilterTypes.Numbers | FilterTypes.UppercaseLetters | FilterTypes.LowercaseLetters;
-            // The only extra character allowed beyond letters and digits is '.', so spaces cannot
-            // be typed into a company name.
-            filter.ValidChars = ".";
+            // Beyond letters and digits, '.', ',' and space are allowed, as a company name needs.
+            filter.ValidChars = "., ";
             return filter;
         }
 
@@ -210,9 +209,8 @@ namespace ASP
             // change together.
             filter.TargetControlID = "txt_addresss";
             filter.FilterType = FilterTypes.Custom | FilterTypes.Numbers | FilterTypes.UppercaseLetters | FilterTypes.LowercaseLetters;
-            // As with company name, only '.' is added to letters and digits, so commas and spaces
-            // are rejected while typing an address.
-            filter.ValidChars = ".";
+            // As with company name, '.', ',' and space are added to letters and digits.
+            filter.ValidChars = "., ";
             return filter;
         }
 
@@ -553,8 +551,7 @@ namespace ASP
             // This must match "txt_narration" in the same row.
             filter.TargetControlID = "txt_narration";
             filter.FilterType = FilterTypes.Custom | FilterTypes.Numbers | FilterTypes.UppercaseLetters | FilterTypes.LowercaseLetters;
-            // Narration is the only box that also allows ',' and space, because it holds free
-            // text.
+            // Narration also allows ',' and space, because it holds free text.
             filter.ValidChars = "., ";
             return filter;
         }
